@@ -1,0 +1,8 @@
+using _Microsoft.Android.Resource.Designer;
+namespace ALVIRIO.SDK.Maui
+{
+    public class Resource : _Microsoft.Android.Resource.Designer.Resource
+    {
+
+    }
+}

@@ -1,0 +1,8 @@
+namespace ALVIRIO.SDK.Maui.Printer
+{
+	public enum CharacterInversion
+	{
+		INVERSION_CANCEL = 0,
+		INVERSION = 1,
+	}
+}

@@ -1,0 +1,10 @@
+namespace ALVIRIO.SDK.Maui.Printer
+{
+	public enum Direction
+	{
+		DIRECTION_LEFT_TO_RIGHT = 0,
+		DIRECTION_BOTTOM_TO_TOP = 1,
+		DIRECTION_RIGHT_TO_LEFT = 2,
+		DIRECTION_TOP_TO_BOTTOM = 3,
+	}
+}

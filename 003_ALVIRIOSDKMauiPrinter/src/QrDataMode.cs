@@ -1,0 +1,11 @@
+namespace ALVIRIO.SDK.Maui.Printer
+{
+	public enum QrDataMode
+	{
+		QRDATAMODE_NUMERIC = 0,
+		QRDATAMODE_ALPHANUMERIC = 1,
+		QRDATAMODE_8BITBYTE = 2,
+		QRDATAMODE_KANJI = 3,
+		QRDATAMODE_MIXTURE = 4,
+	}
+}
