@@ -1,12 +1,9 @@
 using Android.Content;
 using Android.Graphics;
-using Android.OS;
 using Android.Runtime;
-using AndroidX.AppCompat.App;
 using Com.Velrevio.Sdk.Thermalprinter;
 using Com.Velrevio.Sdk.Thermalprinter.Printerenum;
 using Java.Interop;
-using Java.IO;
 using System;
 using System.Text;
 
@@ -139,15 +136,15 @@ namespace Com.Velrevio.Sdk.Thermalprinter
         }
 
         /// <summary>
-        /// The cached delegate lives in h, which keeps it rooted for the lifetime of the process.
+        /// The cached delegate lives in cb_unnamedHandler1, which keeps it rooted for the lifetime of the process.
         /// </summary>
         static Delegate GetSendTextEx_Ljava_lang_String_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterBold_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterUnderline_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterReverse_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterFont_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterScale_Lcom_velrevio_sdk_thermalprinter_printerenum_PrintAlignment_Lcom_velrevio_sdk_thermalprinter_printerenum_OutputPendingData_Handler ()
         {
             // Eight L's in the delegate type match the eight reference parameters of this
             // overload.
-            if (h == null)
-                h = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLLLLLL_V) n_SendTextEx_Ljava_lang_String_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterBold_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterUnderline_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterReverse_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterFont_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterScale_Lcom_velrevio_sdk_thermalprinter_printerenum_PrintAlignment_Lcom_velrevio_sdk_thermalprinter_printerenum_OutputPendingData_);
-            return h;
+            if (cb_unnamedHandler1 == null)
+                cb_unnamedHandler1 = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLLLLLL_V) n_SendTextEx_Ljava_lang_String_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterBold_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterUnderline_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterReverse_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterFont_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterScale_Lcom_velrevio_sdk_thermalprinter_printerenum_PrintAlignment_Lcom_velrevio_sdk_thermalprinter_printerenum_OutputPendingData_);
+            return cb_unnamedHandler1;
         }
 
         /// <summary>
@@ -205,15 +202,15 @@ namespace Com.Velrevio.Sdk.Thermalprinter
         }
 
         /// <summary>
-        /// The cached delegate lives in i, which keeps it rooted once created.
+        /// The cached delegate lives in cb_unnamedHandler2, which keeps it rooted once created.
         /// </summary>
         static Delegate GetSendTextEx_Ljava_lang_String_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterBold_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterUnderline_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterReverse_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterInversion_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterFont_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterScale_Lcom_velrevio_sdk_thermalprinter_printerenum_PrintAlignment_Handler ()
         {
             // This overload uses the same eight-L delegate type as the OutputPendingData handler,
             // but it binds a different target method.
-            if (i == null)
-                i = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLLLLLL_V) n_SendTextEx_Ljava_lang_String_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterBold_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterUnderline_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterReverse_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterInversion_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterFont_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterScale_Lcom_velrevio_sdk_thermalprinter_printerenum_PrintAlignment_);
-            return i;
+            if (cb_unnamedHandler2 == null)
+                cb_unnamedHandler2 = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLLLLLL_V) n_SendTextEx_Ljava_lang_String_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterBold_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterUnderline_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterReverse_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterInversion_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterFont_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterScale_Lcom_velrevio_sdk_thermalprinter_printerenum_PrintAlignment_);
+            return cb_unnamedHandler2;
         }
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 				// The "[I" descriptor reads the static field as a Java int array. TransferLocalRef
 				// releases the local reference once the elements are copied, so each read fetches
 				// the field again and returns a new managed list.
-				return JavaArray<int>.FromJniHandle (_members.StaticFields.GetObjectValue ("DEVICE_MODEL_LIST.[I").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaArray<int>.FromJniHandle (_members.StaticFields.GetObjectValue ("DEVICE_MODEL_LIST.[I").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -34,7 +34,7 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 			get {
 				// Same pattern as DeviceModelList: a new list copied from the Java int array on
 				// every read, and the local reference is released afterwards.
-				return JavaArray<int>.FromJniHandle (_members.StaticFields.GetObjectValue ("PRINTER_MODEL_LIST.[I").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaArray<int>.FromJniHandle (_members.StaticFields.GetObjectValue ("PRINTER_MODEL_LIST.[I").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

@@ -5,11 +5,6 @@ using Java.Interop;
 namespace Com.Velrevio.Sdk.Thermalprinter {
 	public partial class PrinterManager : global::Java.Lang.Object {
 
-		/// <summary>
-		/// This holds the cached marshalling delegate. It lives in a static field so the delegate
-		/// stays reachable while Java holds the native function pointer made from it.
-		/// </summary>
-		static Delegate? cb_printGS1DataBarExpandedStacked_Ljava_lang_String_ILcom_velrevio_sdk_thermalprinter_printerenum_ModuleSize_Lcom_velrevio_sdk_thermalprinter_printerenum_PrintAlignment_;
 		static Delegate GetPrintGS1DataBarExpandedStacked_Ljava_lang_String_ILcom_velrevio_sdk_thermalprinter_printerenum_ModuleSize_Lcom_velrevio_sdk_thermalprinter_printerenum_PrintAlignment_Handler ()
 		{
 			// The delegate is created lazily on the first lookup. If two threads race here, at
@@ -74,7 +69,6 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 			}
 		}
 
-		static Delegate? cb_printGS1DataBarStacked_Ljava_lang_String_Lcom_velrevio_sdk_thermalprinter_printerenum_ModuleSize_Lcom_velrevio_sdk_thermalprinter_printerenum_PrintAlignment_;
 		static Delegate GetPrintGS1DataBarStacked_Ljava_lang_String_Lcom_velrevio_sdk_thermalprinter_printerenum_ModuleSize_Lcom_velrevio_sdk_thermalprinter_printerenum_PrintAlignment_Handler ()
 		{
 			if (cb_printGS1DataBarStacked_Ljava_lang_String_Lcom_velrevio_sdk_thermalprinter_printerenum_ModuleSize_Lcom_velrevio_sdk_thermalprinter_printerenum_PrintAlignment_ == null)
@@ -112,7 +106,6 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 			}
 		}
 
-		static Delegate? cb_printGS1DataBarStackedOmnidirectional_Ljava_lang_String_ILcom_velrevio_sdk_thermalprinter_printerenum_ModuleSize_Lcom_velrevio_sdk_thermalprinter_printerenum_PrintAlignment_;
 		static Delegate GetPrintGS1DataBarStackedOmnidirectional_Ljava_lang_String_ILcom_velrevio_sdk_thermalprinter_printerenum_ModuleSize_Lcom_velrevio_sdk_thermalprinter_printerenum_PrintAlignment_Handler ()
 		{
 			if (cb_printGS1DataBarStackedOmnidirectional_Ljava_lang_String_ILcom_velrevio_sdk_thermalprinter_printerenum_ModuleSize_Lcom_velrevio_sdk_thermalprinter_printerenum_PrintAlignment_ == null)
@@ -152,7 +145,6 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 			}
 		}
 
-		static Delegate? cb_printLogo_I;
 		static Delegate GetPrintLogo_IHandler ()
 		{
 			if (cb_printLogo_I == null)
@@ -176,7 +168,6 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("printLogo.(I)V", this, __args);
 		}
 
-		static Delegate? cb_printLogo_Ljava_lang_String_Lcom_velrevio_sdk_thermalprinter_printerenum_PrintAlignment_;
 		static Delegate GetPrintLogo_Ljava_lang_String_Lcom_velrevio_sdk_thermalprinter_printerenum_PrintAlignment_Handler ()
 		{
 			if (cb_printLogo_Ljava_lang_String_Lcom_velrevio_sdk_thermalprinter_printerenum_PrintAlignment_ == null)
@@ -214,7 +205,6 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 			}
 		}
 
-		static Delegate? cb_printMaxiCode_Ljava_lang_String_Lcom_velrevio_sdk_thermalprinter_printerenum_MaxiCodeMode_Lcom_velrevio_sdk_thermalprinter_printerenum_PrintAlignment_;
 		static Delegate GetPrintMaxiCode_Ljava_lang_String_Lcom_velrevio_sdk_thermalprinter_printerenum_MaxiCodeMode_Lcom_velrevio_sdk_thermalprinter_printerenum_PrintAlignment_Handler ()
 		{
 			// MaxiCodeMode takes the place of ModuleSize. The parameter shape stays L, L, L, so
@@ -253,7 +243,6 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 			}
 		}
 
-		static Delegate? cb_printPDF_Ljava_lang_String_IILcom_velrevio_sdk_thermalprinter_printerenum_Rotate_Lcom_velrevio_sdk_thermalprinter_printerenum_ImageScale_ILcom_velrevio_sdk_thermalprinter_printerenum_Dithering_Lcom_velrevio_sdk_thermalprinter_printerenum_PrintAlignment_;
 		static Delegate GetPrintPDF_Ljava_lang_String_IILcom_velrevio_sdk_thermalprinter_printerenum_Rotate_Lcom_velrevio_sdk_thermalprinter_printerenum_ImageScale_ILcom_velrevio_sdk_thermalprinter_printerenum_Dithering_Lcom_velrevio_sdk_thermalprinter_printerenum_PrintAlignment_Handler ()
 		{
 			if (cb_printPDF_Ljava_lang_String_IILcom_velrevio_sdk_thermalprinter_printerenum_Rotate_Lcom_velrevio_sdk_thermalprinter_printerenum_ImageScale_ILcom_velrevio_sdk_thermalprinter_printerenum_Dithering_Lcom_velrevio_sdk_thermalprinter_printerenum_PrintAlignment_ == null)

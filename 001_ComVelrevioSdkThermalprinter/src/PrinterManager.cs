@@ -568,8 +568,8 @@ namespace Com.Velrevio.Sdk.Thermalprinter
 		/// </summary>
 		static Delegate? cb_sendTextEx_Ljava_lang_String_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterBold_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterUnderline_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterReverse_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterFont_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterScale_Lcom_velrevio_sdk_thermalprinter_printerenum_PrintAlignment_;
 		/// <summary>
-		/// These two fields are named without a Java signature. Nothing here shows which handlers
-		/// they belong to.
+		/// These two fields are named without a Java signature. They cache the handlers of the two
+		/// eight-argument sendTextEx overloads: 1 the OutputPendingData one, 2 the CharacterInversion one.
 		/// </summary>
 		static Delegate? cb_unnamedHandler1;
 		static Delegate? cb_unnamedHandler2;

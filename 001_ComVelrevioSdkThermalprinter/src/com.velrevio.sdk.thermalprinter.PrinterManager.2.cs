@@ -57,7 +57,6 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 		/// registration. Keeping it in a static field also stops the delegate from being collected
 		/// while native code still holds it.
 		/// </summary>
-		static Delegate? cb_setTemplateTextFont_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterFont_;
 		/// <summary>
 		/// The runtime finds this getter by the name given in the Register attribute when it binds
 		/// the native method.
@@ -103,7 +102,6 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 		/// This delegate uses the PPI marshal shape: the JNI environment pointer, the instance
 		/// pointer and one int.
 		/// </summary>
-		static Delegate? cb_setTemplateTextLeftMargin_I;
 		static Delegate GetSetTemplateTextLeftMargin_IHandler ()
 		{
 			if (cb_setTemplateTextLeftMargin_I == null)
@@ -136,7 +134,6 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 		/// This is the handler cache for setTemplateTextLineSpacing, with the same int-only shape
 		/// as the margin handler.
 		/// </summary>
-		static Delegate? cb_setTemplateTextLineSpacing_I;
 		static Delegate GetSetTemplateTextLineSpacing_IHandler ()
 		{
 			if (cb_setTemplateTextLineSpacing_I == null)
@@ -164,7 +161,6 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 		/// This is the handler cache for setTemplateTextRegisteredFont. It is separate from the
 		/// CharacterFont handler because the JNI signatures differ.
 		/// </summary>
-		static Delegate? cb_setTemplateTextRegisteredFont_Lcom_velrevio_sdk_thermalprinter_printerenum_RegisteredFont_;
 		static Delegate GetSetTemplateTextRegisteredFont_Lcom_velrevio_sdk_thermalprinter_printerenum_RegisteredFont_Handler ()
 		{
 			if (cb_setTemplateTextRegisteredFont_Lcom_velrevio_sdk_thermalprinter_printerenum_RegisteredFont_ == null)
@@ -203,7 +199,6 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 		/// This is the handler cache for setTemplateTextRightSpacing, which uses the int-only
 		/// shape.
 		/// </summary>
-		static Delegate? cb_setTemplateTextRightSpacing_I;
 		static Delegate GetSetTemplateTextRightSpacing_IHandler ()
 		{
 			if (cb_setTemplateTextRightSpacing_I == null)
@@ -231,7 +226,6 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 		/// The managed name SetTemplateTextSize maps to a CharacterScale parameter. Only the JNI
 		/// signature identifies it, so keep the two in step.
 		/// </summary>
-		static Delegate? cb_setTemplateTextSize_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterScale_;
 		static Delegate GetSetTemplateTextSize_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterScale_Handler ()
 		{
 			if (cb_setTemplateTextSize_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterScale_ == null)
@@ -265,7 +259,6 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 		/// <summary>
 		/// This is the handler cache for setTemplateTextUnderline.
 		/// </summary>
-		static Delegate? cb_setTemplateTextUnderline_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterUnderline_;
 		static Delegate GetSetTemplateTextUnderline_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterUnderline_Handler ()
 		{
 			if (cb_setTemplateTextUnderline_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterUnderline_ == null)
@@ -299,7 +292,6 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 		/// <summary>
 		/// This is the handler cache for setTemplateTextBold.
 		/// </summary>
-		static Delegate? cb_setTemplateTextBold_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterBold_;
 		static Delegate GetSetTemplateTextBold_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterBold_Handler ()
 		{
 			if (cb_setTemplateTextBold_Lcom_velrevio_sdk_thermalprinter_printerenum_CharacterBold_ == null)
@@ -334,7 +326,6 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 		/// The colour is passed as a raw int. No conversion or range check happens on the managed
 		/// side.
 		/// </summary>
-		static Delegate? cb_setTemplateTextColor_I;
 		static Delegate GetSetTemplateTextColor_IHandler ()
 		{
 			if (cb_setTemplateTextColor_I == null)
@@ -361,7 +352,6 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_setTemplateTextData_Ljava_lang_String_;
 		static Delegate GetSetTemplateTextData_Ljava_lang_String_Handler ()
 		{
 			if (cb_setTemplateTextData_Ljava_lang_String_ == null)
@@ -405,7 +395,6 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 		/// The handler uses the PPII shape, which carries two ints after the environment and
 		/// instance pointers.
 		/// </summary>
-		static Delegate? cb_showSlide_II;
 		static Delegate GetShowSlide_IIHandler ()
 		{
 			if (cb_showSlide_II == null)
@@ -435,7 +424,6 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_showTemplate_I;
 		static Delegate GetShowTemplate_IHandler ()
 		{
 			if (cb_showTemplate_I == null)
@@ -466,7 +454,6 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 		/// The PPLI shape carries one object handle followed by one int, matching the listener and
 		/// device type.
 		/// </summary>
-		static Delegate? cb_startDiscoveryDevice_Lcom_velrevio_sdk_thermalprinter_PrinterListener_I;
 		static Delegate GetStartDiscoveryDevice_Lcom_velrevio_sdk_thermalprinter_PrinterListener_IHandler ()
 		{
 			if (cb_startDiscoveryDevice_Lcom_velrevio_sdk_thermalprinter_PrinterListener_I == null)
@@ -511,7 +498,6 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 		/// This handler covers the single-argument overload of startDiscoveryPrinter. Each overload
 		/// has its own cache field because its signature differs.
 		/// </summary>
-		static Delegate? cb_startDiscoveryPrinter_Lcom_velrevio_sdk_thermalprinter_PrinterListener_;
 		static Delegate GetStartDiscoveryPrinter_Lcom_velrevio_sdk_thermalprinter_PrinterListener_Handler ()
 		{
 			if (cb_startDiscoveryPrinter_Lcom_velrevio_sdk_thermalprinter_PrinterListener_ == null)
@@ -546,8 +532,6 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 		/// This overload also takes an Android Context. The handler members are marked obsolete
 		/// along with the public method.
 		/// </summary>
-		[global::System.Obsolete]
-		static Delegate? cb_startDiscoveryPrinter_Lcom_velrevio_sdk_thermalprinter_PrinterListener_Landroid_content_Context_;
 		[global::System.Obsolete]
 		static Delegate GetStartDiscoveryPrinter_Lcom_velrevio_sdk_thermalprinter_PrinterListener_Landroid_content_Context_Handler ()
 		{
@@ -598,7 +582,6 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 		/// This is the handler cache for the listener-plus-int overload of startDiscoveryPrinter.
 		/// It is distinct from the overload that takes a Context.
 		/// </summary>
-		static Delegate? cb_startDiscoveryPrinter_Lcom_velrevio_sdk_thermalprinter_PrinterListener_I;
 		static Delegate GetStartDiscoveryPrinter_Lcom_velrevio_sdk_thermalprinter_PrinterListener_IHandler ()
 		{
 			// This follows the same lazy, lock-free creation used by the other handlers.

@@ -110,7 +110,7 @@ namespace Com.Velrevio.Sdk.Thermalprinter.Printerenum {
 		/// getValue is declared on the Java enum and not on Java.Lang.Enum, so it is invoked by
 		/// name. The integer comes from the vendor library, and its meaning is defined there.
 		/// </summary>
-		public int Value {
+		public unsafe int Value {
 			[global::Android.Runtime.Register ("getValue", "()I", "")]
 			get {
 				// InvokeAbstractInt32Method dispatches virtually, without the non-virtual path the
@@ -225,7 +225,7 @@ namespace Com.Velrevio.Sdk.Thermalprinter.Printerenum {
 
 		internal OutputPendingData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		
-		public int Value {
+		public unsafe int Value {
 			[global::Android.Runtime.Register ("getValue", "()I", "")]
 			get {
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("getValue.()I", this, null);
@@ -317,7 +317,7 @@ namespace Com.Velrevio.Sdk.Thermalprinter.Printerenum {
 
 		internal Pdf417Symbol (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		
-		public int Value {
+		public unsafe int Value {
 			[global::Android.Runtime.Register ("getValue", "()I", "")]
 			get {
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("getValue.()I", this, null);
@@ -415,7 +415,7 @@ namespace Com.Velrevio.Sdk.Thermalprinter.Printerenum {
 
 		internal PrintAlignment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		
-		public int Value {
+		public unsafe int Value {
 			[global::Android.Runtime.Register ("getValue", "()I", "")]
 			get {
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("getValue.()I", this, null);
@@ -553,7 +553,7 @@ namespace Com.Velrevio.Sdk.Thermalprinter.Printerenum {
 
 		internal PulseWidth (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		
-		public int Value {
+		public unsafe int Value {
 			[global::Android.Runtime.Register ("getValue", "()I", "")]
 			get {
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("getValue.()I", this, null);
