@@ -255,12 +255,10 @@ namespace Printer
 				case "unregisterStyleSheet": return styles.Remove(I(1)) ? "OK" : throw Err(-404, "style sheet " + I(1));
 				case "registerTemplate" or "registerImageData" or "registerSlideData":
 				{
-					// Java order (id, label, file, size); also taken: (id, file, size, label)
-					bool java = t[3].Str != null;
+					// (id, label, file, size), the order of the Java key (ILjava/lang/String;Ljava/lang/String;)V
 					var d = disp[m[8..]];
-					int size = I(java ? 4 : 3);
-					Fit(size - (d.TryGetValue(I(1), out var old) ? old.Size : 0));
-					d[I(1)] = (t[java ? 2 : 4].Str, size);
+					Fit(I(4) - (d.TryGetValue(I(1), out var old) ? old.Size : 0));
+					d[I(1)] = (S(2), I(4));
 					return "OK";
 				}
 				case "unregisterTemplate" or "unregisterImageData" or "unregisterSlideData":
