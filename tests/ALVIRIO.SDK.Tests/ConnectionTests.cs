@@ -64,9 +64,9 @@ namespace ALVIRIO.SDK.Tests
 		public void A_device_error_reaches_the_caller_with_its_code_and_message ()
 		{
 			using var chain = Chain.Connected ();
-			var e = Assert.Throws<PrinterException> (() => chain.Printer.PrintLogo ("ZZ", PrintAlignment.ALIGNMENT_LEFT));
-			Assert.Equal (PrinterException.ERROR_LOGO_NOT_DEFINED, e.HResult);
-			Assert.Equal ("ERROR_LOGO_NOT_DEFINED key code ZZ", e.Message);
+			var e = Assert.Throws<PrinterException> (() => chain.Printer.PrintPageMode (CuttingMethod.CUT_FULL));
+			Assert.Equal (PrinterException.ERROR_PAGE_MODE_NOT_SPECIFIED, e.HResult);
+			Assert.Equal ("ERROR_PAGE_MODE_NOT_SPECIFIED printPageMode", e.Message);
 		}
 
 		[Fact]
