@@ -10,7 +10,6 @@ namespace Android.Runtime
 	{
 		DoNotTransfer = 0,
 		TransferLocalRef = 1,
-		TransferGlobalRef = 2,
 	}
 
 	public interface IJavaObject : IDisposable
@@ -29,13 +28,11 @@ namespace Android.Runtime
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	public class XAPeerMembers : JniPeerMembers
 	{
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType) {}
-		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface) : base (jniPeerTypeName, managedPeerType) {}
 	}
 
 	/// <summary>A jvalue for the JNIEnv.Call* methods.</summary>
@@ -43,8 +40,6 @@ namespace Android.Runtime
 	{
 		readonly JniArgumentValue value;
 		public JValue (IntPtr l) { value = new JniArgumentValue (l); }
-		public JValue (int i) { value = new JniArgumentValue (i); }
-		public JValue (bool z) { value = new JniArgumentValue (z); }
 	}
 
 	public static class JNINativeWrapper

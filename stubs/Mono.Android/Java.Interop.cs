@@ -17,20 +17,15 @@ namespace Java.Interop
 	{
 		[FieldOffset (0)] readonly IntPtr l;
 		[FieldOffset (0)] readonly int i;
-		[FieldOffset (0)] readonly long j;
 		[FieldOffset (0)] readonly byte z;
 		[FieldOffset (0)] readonly sbyte b;
 
 		public JniArgumentValue (int value) : this () { i = value; }
-		public JniArgumentValue (long value) : this () { j = value; }
 		public JniArgumentValue (bool value) : this () { z = value ? (byte) 1 : (byte) 0; }
 		public JniArgumentValue (sbyte value) : this () { b = value; }
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
-		public JniArgumentValue (JniObjectReference value) : this () { l = value.Handle; }
-		public JniArgumentValue (IJavaObject value) : this () { l = value?.Handle ?? IntPtr.Zero; }
 
 		internal int IntValue => i;
-		internal long LongValue => j;
 		internal bool BooleanValue => z != 0;
 		internal sbyte SByteValue => b;
 		internal IntPtr ReferenceValue => l;
@@ -79,7 +74,6 @@ namespace Java.Interop
 
 		public void InvokeVirtualVoidMethod (string key, IJavaObject self, JniArgumentValue* parameters) => Call (key, self, parameters);
 		public void InvokeAbstractVoidMethod (string key, IJavaObject self, JniArgumentValue* parameters) => Call (key, self, parameters);
-		public void InvokeNonvirtualVoidMethod (string key, IJavaObject self, JniArgumentValue* parameters) => Call (key, self, parameters);
 		public int InvokeVirtualInt32Method (string key, IJavaObject self, JniArgumentValue* parameters) => (int) Call (key, self, parameters);
 		public int InvokeAbstractInt32Method (string key, IJavaObject self, JniArgumentValue* parameters) => (int) Call (key, self, parameters);
 		public bool InvokeVirtualBooleanMethod (string key, IJavaObject self, JniArgumentValue* parameters) => (bool) Call (key, self, parameters);
@@ -87,8 +81,6 @@ namespace Java.Interop
 		public sbyte InvokeVirtualSByteMethod (string key, IJavaObject self, JniArgumentValue* parameters) => (sbyte) Call (key, self, parameters);
 		public JniObjectReference InvokeVirtualObjectMethod (string key, IJavaObject self, JniArgumentValue* parameters)
 			=> new JniObjectReference (JavaVM.NewRef (Call (key, self, parameters)));
-		public JniObjectReference InvokeAbstractObjectMethod (string key, IJavaObject self, JniArgumentValue* parameters)
-			=> InvokeVirtualObjectMethod (key, self, parameters);
 	}
 
 	public sealed unsafe class JniStaticMethods

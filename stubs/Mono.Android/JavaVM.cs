@@ -231,7 +231,6 @@ namespace Java.Interop
 				values [k] = ps [k] switch {
 					"I" => args [k].IntValue,
 					"Z" => args [k].BooleanValue,
-					"J" => args [k].LongValue,
 					"B" => args [k].SByteValue,
 					_ => Get (args [k].ReferenceValue),
 				};
@@ -295,7 +294,6 @@ namespace Java.Interop
 			switch (d) {
 			case "I": return p == typeof (int);
 			case "Z": return p == typeof (bool);
-			case "J": return p == typeof (long);
 			case "B": return p == typeof (sbyte);
 			case "[B": return p == typeof (byte[]);
 			case "[I": return p == typeof (int[]);
