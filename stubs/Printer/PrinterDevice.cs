@@ -102,7 +102,8 @@ namespace Printer
 						new Thread(() => Serve(c)) { IsBackground = true }.Start();
 					}
 				}
-				catch (Exception e) when (e is SocketException or ObjectDisposedException) { }
+				// Dispose may stop the listener at any point of AcceptTcpClient; each of these means it stopped.
+				catch (Exception e) when (e is SocketException or ObjectDisposedException or InvalidOperationException or NullReferenceException) { }
 			}) { IsBackground = true }.Start();
 			return ((IPEndPoint)listener.LocalEndpoint).Port;
 		}

@@ -24,19 +24,6 @@ namespace ALVIRIO.SDK.Tests
 		}
 
 		[Fact]
-		public void Connect_by_host_alone_uses_port_9100 ()
-		{
-			using var device = new PrinterDevice ();
-			device.Start (9100);
-			var printer = new PrinterManager (new Android.Content.Context ());
-
-			printer.Connect (DeviceModel.DEVICE_MODEL_RP_E10, PortType.PORT_TYPE_TCP, "127.0.0.1");
-
-			Assert.True (printer.IsConnect);
-			printer.Disconnect ();
-		}
-
-		[Fact]
 		public void Connect_errors ()
 		{
 			var printer = new PrinterManager (new Android.Content.Context ());

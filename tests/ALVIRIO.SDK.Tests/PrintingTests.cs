@@ -25,7 +25,7 @@ namespace ALVIRIO.SDK.Tests
 		static string[] Printed (Chain chain) => chain.Device.Printout.Skip (1).ToArray ();
 
 		[Fact]
-		public void J5_PrintBarcode_prints_each_symbol_with_its_options ()
+		public void PrintBarcode_prints_each_symbol_with_its_options ()
 		{
 			using var chain = Chain.Connected ();
 			var p = chain.Printer;
@@ -42,7 +42,7 @@ namespace ALVIRIO.SDK.Tests
 		}
 
 		[Fact]
-		public void J6_PrintQRcode_prints_with_its_options ()
+		public void PrintQRcode_prints_with_its_options ()
 		{
 			using var chain = Chain.Connected ();
 			chain.Printer.PrintQRcode ("https://example.com/r?id=7", ErrorCorrection.QR_ERROR_CORRECTION_Q, ModuleSize.QR_MODULE_SIZE_6, PrintAlignment.ALIGNMENT_CENTER, QrModel.QR_MODEL_1);
@@ -50,7 +50,7 @@ namespace ALVIRIO.SDK.Tests
 		}
 
 		[Fact]
-		public void J7_PrintPDF417_prints_with_its_options ()
+		public void PrintPDF417_prints_with_its_options ()
 		{
 			using var chain = Chain.Connected ();
 			chain.Printer.PrintPDF417 ("PDF 417", ErrorCorrection.PDF417_ERROR_CORRECTION_5, 12, 4, ModuleSize.PDF417_MODULE_WIDTH_7, 3, PrintAlignment.ALIGNMENT_RIGHT, Pdf417Symbol.PDF417_COMPACT);
@@ -58,7 +58,7 @@ namespace ALVIRIO.SDK.Tests
 		}
 
 		[Fact]
-		public void J8_other_2D_and_GS1_symbols_print_with_their_options ()
+		public void Other_2D_and_GS1_symbols_print_with_their_options ()
 		{
 			using var chain = Chain.Connected ();
 			var p = chain.Printer;
@@ -79,7 +79,7 @@ namespace ALVIRIO.SDK.Tests
 		}
 
 		[Fact]
-		public void J9_SendBinary_reaches_the_device ()
+		public void SendBinary_reaches_the_device ()
 		{
 			using var chain = Chain.Connected ();
 			chain.Printer.SendBinary (new byte[] { 0x1b, 0x40, 0x00, 0xff, 0x0a });
@@ -87,7 +87,7 @@ namespace ALVIRIO.SDK.Tests
 		}
 
 		[Fact]
-		public void J10_image_file_PDF_and_logo_print ()
+		public void Image_file_PDF_and_logo_print ()
 		{
 			using var chain = Chain.Connected ();
 			var p = chain.Printer;
@@ -106,7 +106,7 @@ namespace ALVIRIO.SDK.Tests
 		}
 
 		[Fact]
-		public void J11_logo_and_style_sheet_registration_changes_the_device_registry ()
+		public void Logo_and_style_sheet_registration_changes_the_device_registry ()
 		{
 			using var chain = Chain.Connected ();
 			var p = chain.Printer;
@@ -126,7 +126,7 @@ namespace ALVIRIO.SDK.Tests
 		}
 
 		[Fact]
-		public void J14_page_mode_prints_the_collected_page ()
+		public void Page_mode_prints_the_collected_page ()
 		{
 			using var chain = Chain.Connected ();
 			var p = chain.Printer;
@@ -187,7 +187,7 @@ namespace ALVIRIO.SDK.Tests
 		}
 
 		[Fact]
-		public void J15_transaction_and_feed_reach_the_device ()
+		public void Transaction_and_feed_reach_the_device ()
 		{
 			using var chain = Chain.Connected ();
 			chain.Printer.ControlTransaction (TransactionFunction.TRANSACTION_START);
