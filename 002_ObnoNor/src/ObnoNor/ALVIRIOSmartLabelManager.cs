@@ -132,15 +132,15 @@ namespace ObnoNor
 		public virtual UIImage SmartLabelImage {
 			// The native property is weak, so the image may be gone and this getter can return
 			// null.
-			[Export ("getSmartLabelImage")]
+			[Export ("SmartLabelImage")]
 			get {
 				UIImage ret;
 				if (IsDirectBinding) {
 					// GetNSObject reuses or creates a managed wrapper for the returned handle; a
 					// zero handle gives null.
-					ret = Runtime.GetNSObject<UIImage> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("getSmartLabelImage")));
+					ret = Runtime.GetNSObject<UIImage> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("SmartLabelImage")));
 				} else {
-					ret = Runtime.GetNSObject<UIImage> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("getSmartLabelImage")));
+					ret = Runtime.GetNSObject<UIImage> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("SmartLabelImage")));
 				}
 				return ret;
 			}
