@@ -58,7 +58,7 @@ namespace ObnoNor
 
 		// -(int)printSmartLabelMode;
 		[Export("printSmartLabelMode")]
-		int PrintSmartLabelMode { get; set; }
+		int PrintSmartLabelMode { get; }
 
 		// -(int)printerModel;
 		[Export("printerModel")]
