@@ -82,7 +82,7 @@ namespace ObjCRuntime {
 	static partial class Trampolines {
 		[UnmanagedFunctionPointer (CallingConvention.Cdecl)]
 		[UserDelegateType (typeof (ObnoNor.ALVIRIODiscoveryPrinterCompletion))]
-		internal delegate void DSIIDiscoveryPrinterCompletion (IntPtr block, /* NSArray* */ NativeHandle arg0);
+		internal delegate void DALVIRIODiscoveryPrinterCompletion (IntPtr block, /* NSArray* */ NativeHandle arg0);
 	}
 
 	partial class Trampolines {
@@ -90,14 +90,14 @@ namespace ObjCRuntime {
 		/// Same wrapping pattern as the accessory picker block, but for the printer discovery
 		/// completion.
 		/// </summary>
-		internal sealed class NIDSIIDiscoveryPrinterCompletion : TrampolineBlockBase {
-			DSIIDiscoveryPrinterCompletion? invoker;
+		internal sealed class NIDALVIRIODiscoveryPrinterCompletion : TrampolineBlockBase {
+			DALVIRIODiscoveryPrinterCompletion? invoker;
 
 			[BindingImpl (BindingImplOptions.Optimizable)]
-			public unsafe NIDSIIDiscoveryPrinterCompletion (BlockLiteral* block)
+			public unsafe NIDALVIRIODiscoveryPrinterCompletion (BlockLiteral* block)
 				: base (block)
 			{
-				invoker = block->GetDelegateForBlock<DSIIDiscoveryPrinterCompletion> ();
+				invoker = block->GetDelegateForBlock<DALVIRIODiscoveryPrinterCompletion> ();
 			}
 
 			[Preserve (Conditional = true)]
@@ -107,7 +107,7 @@ namespace ObjCRuntime {
 				if (block == IntPtr.Zero)
 					return null;
 				return (ObnoNor.ALVIRIODiscoveryPrinterCompletion?) (TrampolineBlockBase.GetExistingManagedDelegate (block))
-					?? new ObnoNor.ALVIRIODiscoveryPrinterCompletion (new NIDSIIDiscoveryPrinterCompletion ((BlockLiteral*) block).Invoke);
+					?? new ObnoNor.ALVIRIODiscoveryPrinterCompletion (new NIDALVIRIODiscoveryPrinterCompletion ((BlockLiteral*) block).Invoke);
 			}
 
 			[BindingImpl (BindingImplOptions.Optimizable)]
@@ -128,7 +128,7 @@ namespace ObjCRuntime {
 			}
 		}
 
-		internal static partial class SDSIIDiscoveryPrinterCompletion {
+		internal static partial class SDALVIRIODiscoveryPrinterCompletion {
 			[Preserve (Conditional = true)]
 			[UnmanagedCallersOnly]
 			internal static void Invoke (IntPtr block, /* NSArray* */ NativeHandle arg0)
