@@ -34,7 +34,7 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 			// NewString creates a JNI local reference that this method owns. The finally block
 			// must delete it, or repeated calls on one thread can fill up the local reference
 			// table.
-			IntPtr intPtr_text = JNIEnv.NewString (text);
+			IntPtr native_text = JNIEnv.NewString (text);
 			try {
 				// The __id string must match the Register signature exactly. A mismatch makes the
 				// method lookup fail at run time instead of at compile time.
@@ -47,7 +47,7 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 				// A null enum wrapper is sent as a null JNI reference. Whether that is accepted is
 				// left to the Java method.
 				__args [2] = new JniArgumentValue ((barcodeSymbol == null) ? IntPtr.Zero : ((global::Java.Lang.Object) barcodeSymbol).Handle);
-				__args [3] = new JniArgumentValue (intPtr_text);
+				__args [3] = new JniArgumentValue (native_text);
 				__args [4] = new JniArgumentValue ((moduleSize == null) ? IntPtr.Zero : ((global::Java.Lang.Object) moduleSize).Handle);
 				// The call is virtual, so a Java subclass override runs instead of the base
 				// implementation.
@@ -55,7 +55,7 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 			} finally {
 				// This runs even if the Java call throws, so the string reference is freed on
 				// every path.
-				JNIEnv.DeleteLocalRef (intPtr_text);
+				JNIEnv.DeleteLocalRef (native_text);
 				// KeepAlive stops the wrappers from being collected, and their handles from being
 				// released, while Java may still be reading them during the call.
 				GC.KeepAlive (barcodeSymbol);
@@ -100,7 +100,7 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 		{
 			// This local reference is owned here and freed in finally, in the same way as the
 			// five-argument overload.
-			IntPtr intPtr_text = JNIEnv.NewString (text);
+			IntPtr native_text = JNIEnv.NewString (text);
 			try {
 				const string __id = "printPageModeBarcode.(IILcom/velrevio/sdk/thermalprinter/printerenum/BarcodeSymbol;Ljava/lang/String;Lcom/velrevio/sdk/thermalprinter/printerenum/ModuleSize;ILcom/velrevio/sdk/thermalprinter/printerenum/HriPosition;Lcom/velrevio/sdk/thermalprinter/printerenum/CharacterFont;)V";
 				// Eight slots are needed. Index 5 is the int moduleHeight, which sits between the
@@ -109,7 +109,7 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 				__args [0] = new JniArgumentValue (startX);
 				__args [1] = new JniArgumentValue (startY);
 				__args [2] = new JniArgumentValue ((barcodeSymbol == null) ? IntPtr.Zero : ((global::Java.Lang.Object) barcodeSymbol).Handle);
-				__args [3] = new JniArgumentValue (intPtr_text);
+				__args [3] = new JniArgumentValue (native_text);
 				__args [4] = new JniArgumentValue ((moduleSize == null) ? IntPtr.Zero : ((global::Java.Lang.Object) moduleSize).Handle);
 				__args [5] = new JniArgumentValue (moduleHeight);
 				__args [6] = new JniArgumentValue ((hriPosition == null) ? IntPtr.Zero : ((global::Java.Lang.Object) hriPosition).Handle);
@@ -118,7 +118,7 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 				// eight-argument signature.
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
-				JNIEnv.DeleteLocalRef (intPtr_text);
+				JNIEnv.DeleteLocalRef (native_text);
 				// Every reference-typed wrapper is kept alive until Java returns. The string needs
 				// no KeepAlive because its JNI reference is deleted separately.
 				GC.KeepAlive (barcodeSymbol);
@@ -134,7 +134,7 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 		{
 			// The text is converted to a new local reference that this method owns and deletes in
 			// finally.
-			IntPtr intPtr_text = JNIEnv.NewString (text);
+			IntPtr native_text = JNIEnv.NewString (text);
 			try {
 				const string __id = "printPageModeBarcode.(IILcom/velrevio/sdk/thermalprinter/printerenum/BarcodeSymbol;Ljava/lang/String;Lcom/velrevio/sdk/thermalprinter/printerenum/ModuleSize;ILcom/velrevio/sdk/thermalprinter/printerenum/HriPosition;Lcom/velrevio/sdk/thermalprinter/printerenum/CharacterFont;Lcom/velrevio/sdk/thermalprinter/printerenum/NwRatio;)V";
 				// There are nine slots. nwRatio goes last at index 8, matching the trailing
@@ -143,7 +143,7 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 				__args [0] = new JniArgumentValue (startX);
 				__args [1] = new JniArgumentValue (startY);
 				__args [2] = new JniArgumentValue ((barcodeSymbol == null) ? IntPtr.Zero : ((global::Java.Lang.Object) barcodeSymbol).Handle);
-				__args [3] = new JniArgumentValue (intPtr_text);
+				__args [3] = new JniArgumentValue (native_text);
 				__args [4] = new JniArgumentValue ((moduleSize == null) ? IntPtr.Zero : ((global::Java.Lang.Object) moduleSize).Handle);
 				__args [5] = new JniArgumentValue (moduleHeight);
 				__args [6] = new JniArgumentValue ((hriPosition == null) ? IntPtr.Zero : ((global::Java.Lang.Object) hriPosition).Handle);
@@ -155,7 +155,7 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 			} finally {
 				// Cleanup order does not matter here because each step is independent, but every
 				// step must stay inside finally.
-				JNIEnv.DeleteLocalRef (intPtr_text);
+				JNIEnv.DeleteLocalRef (native_text);
 				GC.KeepAlive (barcodeSymbol);
 				GC.KeepAlive (moduleSize);
 				GC.KeepAlive (hriPosition);
@@ -222,7 +222,7 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 		public virtual unsafe void PrintPageModeDataMatrix (int startX, int startY, string? text, global::Com.Velrevio.Sdk.Thermalprinter.Printerenum.DataMatrixModule? dataMatrixModule, global::Com.Velrevio.Sdk.Thermalprinter.Printerenum.ModuleSize? moduleSize)
 		{
 			// This local reference must be freed in finally whether or not the call succeeds.
-			IntPtr intPtr_text = JNIEnv.NewString (text);
+			IntPtr native_text = JNIEnv.NewString (text);
 			try {
 				const string __id = "printPageModeDataMatrix.(IILjava/lang/String;Lcom/velrevio/sdk/thermalprinter/printerenum/DataMatrixModule;Lcom/velrevio/sdk/thermalprinter/printerenum/ModuleSize;)V";
 				// There are five slots. The text reference goes in index 2, directly after the
@@ -230,12 +230,12 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [5];
 				__args [0] = new JniArgumentValue (startX);
 				__args [1] = new JniArgumentValue (startY);
-				__args [2] = new JniArgumentValue (intPtr_text);
+				__args [2] = new JniArgumentValue (native_text);
 				__args [3] = new JniArgumentValue ((dataMatrixModule == null) ? IntPtr.Zero : ((global::Java.Lang.Object) dataMatrixModule).Handle);
 				__args [4] = new JniArgumentValue ((moduleSize == null) ? IntPtr.Zero : ((global::Java.Lang.Object) moduleSize).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
-				JNIEnv.DeleteLocalRef (intPtr_text);
+				JNIEnv.DeleteLocalRef (native_text);
 				GC.KeepAlive (dataMatrixModule);
 				GC.KeepAlive (moduleSize);
 			}
@@ -269,19 +269,19 @@ namespace Com.Velrevio.Sdk.Thermalprinter {
 		public virtual unsafe void PrintPageModeGS1DataBarExpandedStacked (int startX, int startY, string? text, int column, global::Com.Velrevio.Sdk.Thermalprinter.Printerenum.ModuleSize? moduleSize)
 		{
 			// Owned local reference, deleted in finally.
-			IntPtr intPtr_text = JNIEnv.NewString (text);
+			IntPtr native_text = JNIEnv.NewString (text);
 			try {
 				const string __id = "printPageModeGS1DataBarExpandedStacked.(IILjava/lang/String;ILcom/velrevio/sdk/thermalprinter/printerenum/ModuleSize;)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [5];
 				__args [0] = new JniArgumentValue (startX);
 				__args [1] = new JniArgumentValue (startY);
-				__args [2] = new JniArgumentValue (intPtr_text);
+				__args [2] = new JniArgumentValue (native_text);
 				// column fills index 3, matching the "I" after the String in the signature.
 				__args [3] = new JniArgumentValue (column);
 				__args [4] = new JniArgumentValue ((moduleSize == null) ? IntPtr.Zero : ((global::Java.Lang.Object) moduleSize).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
-				JNIEnv.DeleteLocalRef (intPtr_text);
+				JNIEnv.DeleteLocalRef (native_text);
 				// Only moduleSize needs KeepAlive, because text is passed through its own local
 				// reference.
 				GC.KeepAlive (moduleSize);
