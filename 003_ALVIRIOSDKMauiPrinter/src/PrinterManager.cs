@@ -119,7 +119,7 @@ public class PrinterManager : Java.Lang.Object, IPrinterListener, ICallbackFunct
     /// <summary>
     /// The native version is appended after this wrapper's own version, with " / " between them.
     /// </summary>
-    public string Version => "1.1.1 / " + _printer.Version;
+    public string Version => SdkInfo.SDK_VERSION + " / " + _printer.Version;
 
 
     #endregion
@@ -185,7 +185,7 @@ public class PrinterManager : Java.Lang.Object, IPrinterListener, ICallbackFunct
     {
         if(!IsConnect)
         {
-            throw new PrinterException(-21, "Device is not connected.");
+            throw new PrinterException(PrinterException.ERROR_DEVICE_NOT_CONNECTED, "Device is not connected.");
         }
 
         _statusChangedEventHandler = statusChangedEventHandler;
@@ -209,7 +209,7 @@ public class PrinterManager : Java.Lang.Object, IPrinterListener, ICallbackFunct
     {
         if (!IsConnect)
         {
-            throw new PrinterException(-21, "Device is not connected.");
+            throw new PrinterException(PrinterException.ERROR_DEVICE_NOT_CONNECTED, "Device is not connected.");
         }
 
         _barcodeScannerReadDataEventHandler = barcodeScannerReadDataEventHandler;
@@ -229,7 +229,7 @@ public class PrinterManager : Java.Lang.Object, IPrinterListener, ICallbackFunct
     {
         if (!IsConnect)
         {
-            throw new PrinterException(-21, "Device is not connected.");
+            throw new PrinterException(PrinterException.ERROR_DEVICE_NOT_CONNECTED, "Device is not connected.");
         }
 
         // A null handler only clears this callback. The scanner listener is registered only when a
@@ -254,7 +254,7 @@ public class PrinterManager : Java.Lang.Object, IPrinterListener, ICallbackFunct
     {
         if (!IsConnect)
         {
-            throw new PrinterException(-21, "Device is not connected.");
+            throw new PrinterException(PrinterException.ERROR_DEVICE_NOT_CONNECTED, "Device is not connected.");
         }
 
         // A null handler only clears this callback, and a non-null one registers this object as
@@ -288,7 +288,7 @@ public class PrinterManager : Java.Lang.Object, IPrinterListener, ICallbackFunct
     {
         if(deviceInfo == null)
         {
-            throw new PrinterException(-9999, "deviceInfo is null");
+            throw new PrinterException(PrinterException.ERROR_INVALID_PARAM, "deviceInfo is null");
         }
 
         string param;
@@ -541,19 +541,19 @@ public class PrinterManager : Java.Lang.Object, IPrinterListener, ICallbackFunct
                     // are rejected.
                     if (param == null || !(param is int))
                     {
-                        throw new PrinterException(-9999, "param is not int value.");
+                        throw new PrinterException(PrinterException.ERROR_INVALID_PARAM, "param is not int value.");
                     }
                     if ((int)param >= 256)
                     {
-                        throw new PrinterException(-9999, "The value specified by param is 256 or more.");
+                        throw new PrinterException(PrinterException.ERROR_INVALID_PARAM, "The value specified by param is 256 or more.");
                     }
                     if ((int)param < 0)
                     {
-                        throw new PrinterException(-9999, "The value specified in param is less than 0.");
+                        throw new PrinterException(PrinterException.ERROR_INVALID_PARAM, "The value specified in param is less than 0.");
                     }
                     if (typeof(T) != typeof(int))
                     {
-                        throw new PrinterException(-9999, "T is not int.");
+                        throw new PrinterException(PrinterException.ERROR_INVALID_PARAM, "T is not int.");
                     }
 
                     // The single validated value is sent as a one-element array.
@@ -571,7 +571,7 @@ public class PrinterManager : Java.Lang.Object, IPrinterListener, ICallbackFunct
                 case PrinterResponseId.PRINTER_RESPONSE_KEY_CODE:
                     if (typeof(T) != typeof(string))
                     {
-                        throw new PrinterException(-9999, "T is not string.");
+                        throw new PrinterException(PrinterException.ERROR_INVALID_PARAM, "T is not string.");
                     }
 
                     var list = _printerWrapper.GetPrinterResponseString((int)responseId);
@@ -588,7 +588,7 @@ public class PrinterManager : Java.Lang.Object, IPrinterListener, ICallbackFunct
                 default:
                     if(typeof(T) != typeof(int))
                     {
-                        throw new PrinterException(-9999, "T is not int.");
+                        throw new PrinterException(PrinterException.ERROR_INVALID_PARAM, "T is not int.");
                     }
 
                     // Other response kinds ignore param and send a one-element array holding 0.
@@ -1695,25 +1695,25 @@ public class PrinterManager : Java.Lang.Object, IPrinterListener, ICallbackFunct
                         // long or a string is rejected here rather than passed on.
                         if (param == null || !(param is int))
                         {
-                            throw new PrinterException(-9999, "param is not int value.");
+                            throw new PrinterException(PrinterException.ERROR_INVALID_PARAM, "param is not int value.");
                         }
                         if ((int)param >= 256)
                         {
-                            throw new PrinterException(-9999, "The value specified by param is 256 or more.");
+                            throw new PrinterException(PrinterException.ERROR_INVALID_PARAM, "The value specified by param is 256 or more.");
                         }
                         if ((int)param < 0)
                         {
-                            throw new PrinterException(-9999, "The value specified in param is less than 0.");
+                            throw new PrinterException(PrinterException.ERROR_INVALID_PARAM, "The value specified in param is less than 0.");
                         }
                         if (typeof(T) != typeof(int))
                         {
-                            throw new PrinterException(-9999, "T is not int.");
+                            throw new PrinterException(PrinterException.ERROR_INVALID_PARAM, "T is not int.");
                         }
                         
                         // The display response identifiers are shifted by 300 before reaching the
                         // wrapper, so the wrapper's numbering starts 300 above this enum's values.
                         // Every branch of this method applies the same offset.
-                        int[] buf = _printerWrapper.GetDisplayResponseValue((int)responseId + 300, (int)param);
+                        int[] buf = _printerWrapper.GetDisplayResponseValue((int)responseId + Com.Velrevio.Sdk.Thermalprinter.PrinterManager.DisplayResponseRequest, (int)param);
                         response = new T[buf.Length];
                         for (int j = 0; j < response.Length; j++)
                         {
@@ -1724,10 +1724,10 @@ public class PrinterManager : Java.Lang.Object, IPrinterListener, ICallbackFunct
                     case DisplayResponseId.DISPLAY_RESPONSE_USER_AREA:
                         if (typeof(T) != typeof(int))
                         {
-                            throw new PrinterException(-9999, "T is not int.");
+                            throw new PrinterException(PrinterException.ERROR_INVALID_PARAM, "T is not int.");
                         }
 
-                        buf = _printerWrapper.GetDisplayResponseValue((int)responseId + 300, 0);
+                        buf = _printerWrapper.GetDisplayResponseValue((int)responseId + Com.Velrevio.Sdk.Thermalprinter.PrinterManager.DisplayResponseRequest, 0);
                         response = new T[buf.Length];
                         for (int j = 0; j < response.Length; j++)
                         {
@@ -1740,17 +1740,17 @@ public class PrinterManager : Java.Lang.Object, IPrinterListener, ICallbackFunct
                     case DisplayResponseId.DISPLAY_RESPONSE_SLIDE_LABEL:
                         if (param == null || !(param is int))
                         {
-                            throw new PrinterException(-9999, "param is not int value.");
+                            throw new PrinterException(PrinterException.ERROR_INVALID_PARAM, "param is not int value.");
                         }
                         if (typeof(T) != typeof(string))
                         {
-                            throw new PrinterException(-9999, "T is not string.");
+                            throw new PrinterException(PrinterException.ERROR_INVALID_PARAM, "T is not string.");
                         }
 
                         // Label queries take the int in param as the identifier whose label is
                         // returned. The list is copied element by element through object so that
                         // it can be cast to T, which was checked to be string.
-                        var list = _printerWrapper.GetDisplayResponseString((int)responseId+300, (int)param);
+                        var list = _printerWrapper.GetDisplayResponseString((int)responseId + Com.Velrevio.Sdk.Thermalprinter.PrinterManager.DisplayResponseRequest, (int)param);
                         response = new T[list.Count];
                         for (int j = 0; j < response.Length; j++)
                         {
@@ -1763,13 +1763,13 @@ public class PrinterManager : Java.Lang.Object, IPrinterListener, ICallbackFunct
                     case DisplayResponseId.DISPLAY_RESPONSE_SLIDE_ID_LIST:
                         if (typeof(T) != typeof(int))
                         {
-                            throw new PrinterException(-9999, "T is not int.");
+                            throw new PrinterException(PrinterException.ERROR_INVALID_PARAM, "T is not int.");
                         }
 
                         // ID-list queries take no argument, so 0 is passed. They use the integer
                         // accessor rather than the value accessor used by the other numeric
                         // branches.
-                        int[] buf1 = _printerWrapper.GetDisplayResponseInteger((int)responseId+300, 0);
+                        int[] buf1 = _printerWrapper.GetDisplayResponseInteger((int)responseId + Com.Velrevio.Sdk.Thermalprinter.PrinterManager.DisplayResponseRequest, 0);
                         response = new T[buf1.Length];
                         for (int j = 0; j < response.Length; j++)
                         {
@@ -1781,7 +1781,7 @@ public class PrinterManager : Java.Lang.Object, IPrinterListener, ICallbackFunct
                     default:
                         if (typeof(T) != typeof(int))
                         {
-                            throw new PrinterException(-9999, "T is not int.");
+                            throw new PrinterException(PrinterException.ERROR_INVALID_PARAM, "T is not int.");
                         }
 
                         // Other numeric queries treat a null param as 0. A non-null param that is
@@ -1792,7 +1792,7 @@ public class PrinterManager : Java.Lang.Object, IPrinterListener, ICallbackFunct
                             param = 0;
                         }
 
-                        int[] buf2 = _printerWrapper.GetDisplayResponseValue((int)responseId + 300, (int)param);
+                        int[] buf2 = _printerWrapper.GetDisplayResponseValue((int)responseId + Com.Velrevio.Sdk.Thermalprinter.PrinterManager.DisplayResponseRequest, (int)param);
                         response = new T[buf2.Length];
                         for (int j = 0; j < response.Length; j++)
                         {
