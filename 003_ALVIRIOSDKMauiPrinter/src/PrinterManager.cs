@@ -580,8 +580,7 @@ public class PrinterManager : Java.Lang.Object, IPrinterListener, ICallbackFunct
                     {
                         // Each string is boxed to object first, because a direct cast from string
                         // to an open T does not compile.
-                        object objVar = (object)list[j];
-                        response[j] = (T)objVar;
+                        response[j] = (T)(object)list[j];
                     }
 
                     break;
@@ -629,8 +628,7 @@ public class PrinterManager : Java.Lang.Object, IPrinterListener, ICallbackFunct
                 switch (portType)
                 {
                     case PortType.PORT_TYPE_TCP:
-                        // The TCP overload takes the timeout directly. Here the port is passed as
-                        // the literal 1 rather than as portTypeNo.
+                        // The TCP overload takes a retry count (1) and the timeout, not a port type.
                         _printer.StartDiscoveryPrinter(this, 1, timeout);
                         break;
                     case PortType.PORT_TYPE_BLUETOOTH:
@@ -701,7 +699,7 @@ public class PrinterManager : Java.Lang.Object, IPrinterListener, ICallbackFunct
     {
         ALVIRIO.SDK.Maui.Printer.PortType discoveredPortType = this.lastDiscoverPortType;
         IList<Com.Velrevio.Sdk.Thermalprinter.PrinterInfo> printerInfoList = null;
-        List<DeviceInfo> devicInfoList = null;
+        List<DeviceInfo> deviceInfoList = null;
         ALVIRIO.SDK.Maui.Printer.DeviceType devType = this.lastDiscoverDeviceType;
 
 
@@ -725,26 +723,25 @@ public class PrinterManager : Java.Lang.Object, IPrinterListener, ICallbackFunct
             return null;
         }
 
-        devicInfoList = new List<DeviceInfo>();
+        deviceInfoList = new List<DeviceInfo>();
 
-        foreach (var v in printerInfoList)
+        foreach (var dev in printerInfoList)
         {
             // Null entries from the native list are skipped.
-            if (v != null)
+            if (dev != null)
             {
-                Com.Velrevio.Sdk.Thermalprinter.PrinterInfo dev = v;
                 // Which address fields are copied depends on the port used for discovery, not on
                 // anything stored in each entry.
                 switch (discoveredPortType)
                 {
                     case PortType.PORT_TYPE_BLUETOOTH:
-                        devicInfoList.Add(new DeviceInfo(discoveredPortType, dev.PrinterModelName, dev.BluetoothAddress, dev.IsBonded));
+                        deviceInfoList.Add(new DeviceInfo(discoveredPortType, dev.PrinterModelName, dev.BluetoothAddress, dev.IsBonded));
                         break;
                     case PortType.PORT_TYPE_TCP:
-                        devicInfoList.Add(new DeviceInfo(discoveredPortType, dev.PrinterModelName, dev.MacAddress, dev.IpAddress));
+                        deviceInfoList.Add(new DeviceInfo(discoveredPortType, dev.PrinterModelName, dev.MacAddress, dev.IpAddress));
                         break;
                     case PortType.PORT_TYPE_USB:
-                        devicInfoList.Add(new DeviceInfo(discoveredPortType, dev.PrinterModelName, dev.DevicePath));
+                        deviceInfoList.Add(new DeviceInfo(discoveredPortType, dev.PrinterModelName, dev.DevicePath));
                         break;
                     default:
                         return null;
@@ -753,7 +750,7 @@ public class PrinterManager : Java.Lang.Object, IPrinterListener, ICallbackFunct
         }
 
 
-        return devicInfoList.ToArray();
+        return deviceInfoList.ToArray();
     }
 
     #endregion
@@ -1484,14 +1481,13 @@ public class PrinterManager : Java.Lang.Object, IPrinterListener, ICallbackFunct
             string strModuleSize = moduleSize.ToString();
             string strErrorCorrection = errorCorrection.ToString();
             string strMode = mode.ToString();
-            // Despite its name, this string holds the quiet-zone setting, not the QR text.
-            string strText = qrQuietZone.ToString();
+            string strQrQuietZone = qrQuietZone.ToString();
 
             try
             {
                 _printer.SetTemplateQrCodeData(mapID, _enumManager.GetModuleSize(strModuleSize),
                     _enumManager.GetErrorCorrection(strErrorCorrection), _enumManager.GetQrDataMode(strMode),
-                    _enumManager.GetQrQuietZone(strText), text);
+                    _enumManager.GetQrQuietZone(strQrQuietZone), text);
             }
             catch (Com.Velrevio.Sdk.Thermalprinter.PrinterException e)
             {
@@ -1518,13 +1514,13 @@ public class PrinterManager : Java.Lang.Object, IPrinterListener, ICallbackFunct
             string strModuleSize = moduleSize.ToString();
             string strErrorCorrection = errorCorrection.ToString();
             string strMode = mode.ToString();
-            string strText = qrQuietZone.ToString();
+            string strQrQuietZone = qrQuietZone.ToString();
 
             try
             {
                 _printer.SetTemplateQrCodeData(mapID, _enumManager.GetModuleSize(strModuleSize),
                     _enumManager.GetErrorCorrection(strErrorCorrection), _enumManager.GetQrDataMode(strMode),
-                    _enumManager.GetQrQuietZone(strText), data);
+                    _enumManager.GetQrQuietZone(strQrQuietZone), data);
             }
             catch (Com.Velrevio.Sdk.Thermalprinter.PrinterException e)
             {
