@@ -23,10 +23,9 @@ namespace Android.Runtime
 	public sealed class RegisterAttribute : Attribute
 	{
 		public RegisterAttribute (string name) { Name = name; }
-		public RegisterAttribute (string name, string signature, string connector) { Name = name; Signature = signature; Connector = connector; }
+		public RegisterAttribute (string name, string signature, string connector) { Name = name; Signature = signature; }
 		public string Name { get; }
 		public string Signature { get; set; }
-		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
 	}
 
@@ -76,14 +75,14 @@ namespace Android.Runtime
 		public static IntPtr GetStaticMethodID (IntPtr jclass, string name, string sig) => JavaVM.NewRef (new JavaMemberId (name, sig));
 		public static IntPtr GetMethodID (IntPtr jclass, string name, string sig) => JavaVM.NewRef (new JavaMemberId (name, sig));
 
-		static string Key (IntPtr id) { var m = (JavaMemberId) JavaVM.Get (id); return m.Name + "." + m.Signature; }
+		static string MemberKey (IntPtr id) { var m = (JavaMemberId) JavaVM.Get (id); return m.Name + "." + m.Signature; }
 		static string ClassName (IntPtr jclass) => ((JavaClassRef) JavaVM.Get (jclass)).Name;
 
-		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr fieldID) => JavaVM.NewRef (JavaVM.CallStatic (ClassName (jclass), Key (fieldID), null));
+		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr fieldID) => JavaVM.NewRef (JavaVM.CallStatic (ClassName (jclass), MemberKey (fieldID), null));
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr methodID) => CallStaticObjectMethod (jclass, methodID, null);
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr methodID, JValue* args)
-			=> JavaVM.NewRef (JavaVM.CallStatic (ClassName (jclass), Key (methodID), (JniArgumentValue*) args));
-		public static int CallIntMethod (IntPtr jobject, IntPtr methodID) => (int) JavaVM.CallInstance (jobject, Key (methodID), null);
+			=> JavaVM.NewRef (JavaVM.CallStatic (ClassName (jclass), MemberKey (methodID), (JniArgumentValue*) args));
+		public static int CallIntMethod (IntPtr jobject, IntPtr methodID) => (int) JavaVM.CallInstance (jobject, MemberKey (methodID), null);
 	}
 
 	/// <summary>java.util.List conversions; the Java-side list is a List&lt;object&gt;.</summary>

@@ -33,8 +33,7 @@ namespace Java.Interop
 
 	public sealed class JniType
 	{
-		internal JniType (string name) { Name = name; PeerReference = new JniObjectReference (JavaVM.NewRef (new JavaClassRef (name))); }
-		public string Name { get; }
+		internal JniType (string name) { PeerReference = new JniObjectReference (JavaVM.NewRef (new JavaClassRef (name))); }
 		public JniObjectReference PeerReference { get; }
 	}
 

@@ -21,10 +21,9 @@ namespace Java.Interop
 	/// <summary>A constant of a Java enum; the constants are those the binding's [Register ("NAME")] properties list.</summary>
 	public sealed class JavaEnumConstant
 	{
-		internal JavaEnumConstant (string jniClass, string name, int ordinal) { JniClass = jniClass; Name = name; Ordinal = ordinal; }
+		internal JavaEnumConstant (string jniClass, string name) { JniClass = jniClass; Name = name; }
 		public string JniClass { get; }
 		public string Name { get; }
-		public int Ordinal { get; }
 		public override string ToString () => Name;
 	}
 
@@ -195,7 +194,7 @@ namespace Java.Interop
 				if (type != null)
 					foreach (var p in type.GetProperties (BindingFlags.Public | BindingFlags.Static))
 						if (p.PropertyType == type && p.GetCustomAttribute<RegisterAttribute> () is RegisterAttribute r)
-							list [r.Name] = new JavaEnumConstant (jniClass, r.Name, list.Count);
+							list [r.Name] = new JavaEnumConstant (jniClass, r.Name);
 				return enums [jniClass] = list;
 			}
 		}
@@ -324,14 +323,14 @@ namespace Java.Interop
 				throw new NullReferenceException ($"Attempt to invoke {name}{signature} on a null object reference");
 			var (ps, _) = ParseSignature (signature);
 			if (target is Java.Lang.Object peer)
-				return CallPeer (peer, name, signature, ps, args);
+				return CallPeer (peer, name, signature, args);
 			var method = Pick (target.GetType ().GetMethods (BindingFlags.Public | BindingFlags.Instance).Where (m => m.Name == name), ps)
 				?? throw new InvalidOperationException ($"java.lang.NoSuchMethodError: {ClassNames (target).First ()}.{name}{signature}");
 			return Call (() => method.Invoke (target, args));
 		}
 
 		/// <summary>Java code calling a managed peer: the method registered with this name and signature runs.</summary>
-		static object CallPeer (Java.Lang.Object peer, string name, string signature, List<string> ps, object[] args)
+		static object CallPeer (Java.Lang.Object peer, string name, string signature, object[] args)
 		{
 			var type = peer.GetType ();
 			MethodInfo target = null;

@@ -43,8 +43,8 @@ namespace Printer
 			return d;
 		}
 
-		public override string ToString() => $"type={Type} port={Port} model={PrinterDevice.J(Model)} ip={PrinterDevice.J(Ip)} mac={PrinterDevice.J(Mac)} " +
-			$"bt={PrinterDevice.J(Bt)} btname={PrinterDevice.J(BtName)} bonded={(Bonded ? "true" : "false")} usb={PrinterDevice.J(Usb)}";
+		public override string ToString() => $"type={Type} port={Port} model={PrinterDevice.Quote(Model)} ip={PrinterDevice.Quote(Ip)} mac={PrinterDevice.Quote(Mac)} " +
+			$"bt={PrinterDevice.Quote(Bt)} btname={PrinterDevice.Quote(BtName)} bonded={(Bonded ? "true" : "false")} usb={PrinterDevice.Quote(Usb)}";
 	}
 
 	public sealed class PrinterDevice : IDisposable
@@ -58,20 +58,20 @@ namespace Printer
 			[-501] = "ERROR_INVALID_NO", [-503] = "ERROR_INVALID_DATA", [-511] = "ERROR_PAGE_MODE_SPECIFIED", [-512] = "ERROR_PAGE_MODE_NOT_SPECIFIED",
 		};
 
-		sealed class Conn
+		sealed class Connection
 		{
 			public TcpClient Tcp;
-			public StreamWriter W;
+			public StreamWriter Writer;
 			public bool Connected, Closing;
 			public int Model, PortType;
-			public void Send(string s) { lock (this) W.Write(s + "\n"); }
+			public void Send(string s) { lock (this) Writer.Write(s + "\n"); }
 		}
 		sealed class DeviceError(int code, string message) : Exception(message) { public readonly int Code = code; }
-		record Tok(string Raw, string Str);
+		record Token(string Raw, string Str);
 
 		readonly object gate = new();
 		readonly List<string> printout = new();
-		readonly List<Conn> conns = new();
+		readonly List<Connection> conns = new();
 		readonly Dictionary<string, int> logos = new(), extras = new();
 		readonly Dictionary<int, int> styles = new();
 		readonly Dictionary<string, SortedDictionary<int, (string Label, int Size)>> disp = Kinds.ToDictionary(k => k, k => new SortedDictionary<int, (string Label, int Size)>());
@@ -98,7 +98,7 @@ namespace Printer
 				{
 					while (true)
 					{
-						var c = new Conn { Tcp = listener.AcceptTcpClient() };
+						var c = new Connection { Tcp = listener.AcceptTcpClient() };
 						new Thread(() => Serve(c)) { IsBackground = true }.Start();
 					}
 				}
@@ -116,7 +116,7 @@ namespace Printer
 					c.Tcp.Close();
 		}
 
-		public void Console(string line)
+		public void PushEvent(string line)
 		{
 			var p = line.Split(' ', 2);
 			lock (gate)
@@ -133,14 +133,14 @@ namespace Printer
 			}
 		}
 
-		void Serve(Conn c)
+		void Serve(Connection c)
 		{
 			using (c.Tcp)
 			{
 				try
 				{
 					var r = new StreamReader(c.Tcp.GetStream(), new UTF8Encoding(false));
-					c.W = new StreamWriter(c.Tcp.GetStream(), new UTF8Encoding(false)) { AutoFlush = true };
+					c.Writer = new StreamWriter(c.Tcp.GetStream(), new UTF8Encoding(false)) { AutoFlush = true };
 					lock (gate) conns.Add(c);
 					for (string line; !c.Closing && (line = r.ReadLine()) != null; )
 						c.Send(Handle(c, line));
@@ -150,7 +150,7 @@ namespace Printer
 			}
 		}
 
-		string Handle(Conn c, string line)
+		string Handle(Connection c, string line)
 		{
 			lock (gate)
 			{
@@ -171,9 +171,9 @@ namespace Printer
 			}
 		}
 
-		static List<Tok> Tokenize(string line)
+		static List<Token> Tokenize(string line)
 		{
-			var r = new List<Tok>();
+			var r = new List<Token>();
 			for (int i = 0, j; i < line.Length; i = j + 1)
 			{
 				j = i;
@@ -181,13 +181,13 @@ namespace Printer
 				{
 					for (j++; line[j] != '"'; j += line[j] == '\\' ? 2 : 1) { }
 					j++;
-					r.Add(new Tok(line[i..j], JsonSerializer.Deserialize<string>(line[i..j])));
+					r.Add(new Token(line[i..j], JsonSerializer.Deserialize<string>(line[i..j])));
 				}
 				else
 				{
 					while (j < line.Length && line[j] != ' ')
 						j++;
-					r.Add(new Tok(line[i..j], null));
+					r.Add(new Token(line[i..j], null));
 				}
 				if (j < line.Length && line[j] != ' ')
 					throw new FormatException();
@@ -195,7 +195,7 @@ namespace Printer
 			return r;
 		}
 
-		internal static string J(string s) => s == null ? "null" : JsonSerializer.Serialize(s, Json);
+		internal static string Quote(string s) => s == null ? "null" : JsonSerializer.Serialize(s, Json);
 		static DeviceError Err(int code, string what) => new(code, Names[code] + " " + what);
 		int Used() => logos.Values.Sum() + styles.Values.Sum() + extras.Values.Sum() + disp.Values.Sum(d => d.Values.Sum(v => v.Size));
 
@@ -208,7 +208,7 @@ namespace Printer
 		static T Known<K, T>(IDictionary<K, T> d, K key, string what) =>
 			d.TryGetValue(key, out var v) ? v : throw Err(-403, what + " " + key);
 
-		string Exec(Conn c, List<Tok> t, string line, List<string> lines)
+		string Exec(Connection c, List<Token> t, string line, List<string> lines)
 		{
 			string m = t[0].Raw;
 			if (t[0].Str != null || m.Length == 0 || !char.IsAsciiLetter(m[0]) || !m.All(char.IsAsciiLetterOrDigit))
@@ -298,11 +298,11 @@ namespace Printer
 				case "showTemplate":
 					if (templateData == null)
 						throw Err(-403, "no template selected");
-					lines.Add($"template {template} {J(Known(disp["Template"], template, "template").Label)}");
+					lines.Add($"template {template} {Quote(Known(disp["Template"], template, "template").Label)}");
 					lines.AddRange(templateData);
 					return "OK";
 				case "showSlide":
-					lines.Add($"slide {I(1)} {J(Known(disp["SlideData"], I(1), "slide").Label)}");
+					lines.Add($"slide {I(1)} {Quote(Known(disp["SlideData"], I(1), "slide").Label)}");
 					return "OK";
 				case "getPrinterResponseValue":
 					return "OK " + (I(1) switch
@@ -315,13 +315,13 @@ namespace Printer
 						_ => throw Err(-503, "printer response " + I(1)),
 					});
 				case "getPrinterResponseString":
-					return I(1) == 4 ? string.Join(" ", logos.Keys.Select(J).Prepend("OK")) : throw Err(-503, "printer response " + I(1));
+					return I(1) == 4 ? string.Join(" ", logos.Keys.Select(Quote).Prepend("OK")) : throw Err(-503, "printer response " + I(1));
 				case "getDisplayResponseValue":
 					return "OK " + (I(1) switch { 300 => Request(I(2)), 301 => $"{used} {Capacity - used}", _ => throw Err(-503, "display response " + I(1)) });
 				case "getDisplayResponseInteger":
 					return string.Join(" ", disp[Kinds[I(1) - 302]].Keys.Select(k => k.ToString()).Prepend("OK"));
 				case "getDisplayResponseString":
-					return disp[Kinds[I(1) - 305]].TryGetValue(I(2), out var e) ? "OK " + J(e.Label) : throw Err(-501, Kinds[I(1) - 305] + " " + I(2));
+					return disp[Kinds[I(1) - 305]].TryGetValue(I(2), out var e) ? "OK " + Quote(e.Label) : throw Err(-501, Kinds[I(1) - 305] + " " + I(2));
 				default: return "OK";
 			}
 		}

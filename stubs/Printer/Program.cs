@@ -21,7 +21,7 @@ namespace Printer
 			{
 				if (line.Trim().Length == 0)
 					continue;
-				try { device.Console(line); }
+				try { device.PushEvent(line); }
 				catch (Exception e) { Console.Error.WriteLine(e.Message); }
 			}
 			Thread.Sleep(Timeout.Infinite);

@@ -108,7 +108,7 @@ namespace ALVIRIO.SDK.Tests
 			try {
 				File.WriteAllBytes (logo, new byte[100]);
 				chain.Printer.RegisterLogo (logo, "A1", Dithering.DITHERING_DISABLE);
-				chain.Device.Console ("status 4");
+				chain.Device.PushEvent ("status 4");
 				chain.Printer.GetPrinterResponse (PrinterResponseId.PRINTER_RESPONSE_REQUEST, 3, out int[] status);
 				chain.Printer.GetPrinterResponse (PrinterResponseId.PRINTER_RESPONSE_REQUEST, 1, out int[] model);
 				chain.Printer.GetPrinterResponse (PrinterResponseId.PRINTER_RESPONSE_USER_AREA, null, out int[] area);
@@ -141,7 +141,7 @@ namespace ALVIRIO.SDK.Tests
 		public void A_status_change_on_the_device_reaches_the_handler ()
 		{
 			using var chain = Chain.Connected ();
-			Assert.Equal (4, Await<int> (chain.Printer.SetStatusChangedEventHandler, () => chain.Device.Console ("status 4")));
+			Assert.Equal (4, Await<int> (chain.Printer.SetStatusChangedEventHandler, () => chain.Device.PushEvent ("status 4")));
 		}
 
 		[Fact]
@@ -149,9 +149,9 @@ namespace ALVIRIO.SDK.Tests
 		{
 			using var chain = Chain.Connected ();
 			var p = chain.Printer;
-			Assert.Equal ("4901234567894"u8.ToArray (), Await<byte[]> (p.SetBarcodeScannerReadDataEventHandler, () => chain.Device.Console ("scan 4901234567894")));
-			Assert.Equal ("on", Await<string> (h => p.SetBarcodeScannerChangedOnlineEventHandler (() => h ("on")), () => chain.Device.Console ("scanner on")));
-			Assert.Equal ("off", Await<string> (h => p.SetBarcodeScannerChangedOfflineEventHandler (() => h ("off")), () => chain.Device.Console ("scanner off")));
+			Assert.Equal ("4901234567894"u8.ToArray (), Await<byte[]> (p.SetBarcodeScannerReadDataEventHandler, () => chain.Device.PushEvent ("scan 4901234567894")));
+			Assert.Equal ("on", Await<string> (h => p.SetBarcodeScannerChangedOnlineEventHandler (() => h ("on")), () => chain.Device.PushEvent ("scanner on")));
+			Assert.Equal ("off", Await<string> (h => p.SetBarcodeScannerChangedOfflineEventHandler (() => h ("off")), () => chain.Device.PushEvent ("scanner off")));
 		}
 
 		[Fact]

@@ -46,7 +46,7 @@ namespace ALVIRIO.SDK.Tests
 		public void GetStatus_returns_the_devices_status_word ()
 		{
 			using var chain = Chain.Connected ();
-			chain.Device.Console ("status 4");
+			chain.Device.PushEvent ("status 4");
 			chain.Printer.GetStatus (out int[] status);
 			Assert.Equal (new[] { 4 }, status);
 		}
